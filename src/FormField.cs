@@ -583,7 +583,8 @@ namespace MIVOLOR
             FormInsert formInsert = new FormInsert();
             formInsert.Lst = "InputTable";
             formInsert.Standard = standard;
-            formInsert.ShowDialog();
+            if (formInsert.ShowDialog() == DialogResult.OK)
+                this.txtData.Text = formInsert.RecName;
         }
 
         /// <summary>
@@ -593,7 +594,9 @@ namespace MIVOLOR
         {
             FormInsert formInsert = new FormInsert();
             formInsert.Lst = "OutputTable";
-            formInsert.ShowDialog();
+            formInsert.Standard = standard;
+            if (formInsert.ShowDialog() == DialogResult.OK)
+                this.txtOut.Text = formInsert.RecName;
         }
 
         /// <summary>
