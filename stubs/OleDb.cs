@@ -16,7 +16,9 @@ namespace System.Data.OleDb
         {
             DbConnectionStringBuilder builder = new DbConnectionStringBuilder();
             builder.ConnectionString = connectionString;
-            Inner = new SqliteConnection("Data Source=" + builder["Data Source"]);
+            // Journal Mode=Default keeps the file's own journal mode (WAL); Mono.Data.Sqlite would
+            // otherwise reset it to DELETE at every open.
+            Inner = new SqliteConnection("Data Source=" + builder["Data Source"] + ";Journal Mode=Default");
         }
 
         public ConnectionState State

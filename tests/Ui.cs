@@ -35,7 +35,7 @@ namespace MIVOLOR.Tests
         protected List<object[]> Exec(string sql)
         {
             var rows = new List<object[]>();
-            using (var con = new SqliteConnection("Data Source=" + Path.Combine(Root, "GB", "Edpslib", "Table.mdb")))
+            using (var con = new SqliteConnection("Data Source=" + Path.Combine(Root, "GB", "Edpslib", "Table.mdb") + ";Journal Mode=Default"))
             {
                 con.Open();
                 using (var cmd = new SqliteCommand(sql, con))
