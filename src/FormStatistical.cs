@@ -302,13 +302,13 @@ namespace MIVOLOR
 
             string sqlStr = "update TabName set FatherAssemble = ?,SonAssemble = ? where TabName = ?";
             // OleDb binds "?" by position. The arguments must follow the order ConditionDef,
-            // InRecName, Expression, OutRecName.
-            string sqlStr2 = "update OutputTable set ConditionDef = ?,InRecName = ?,Expression = ? where OutRecName = ?";
+            // InRecName, Expression, OutRecName, template name.
+            string sqlStr2 = "update OutputTable set ConditionDef = ?,InRecName = ?,Expression = ? where OutRecName = ? and TabID = (select TableID from TabName where TabName = ?)";
             // GetKeywordsChs turns the localized "none" text back into the stored keyword, so the
             // database never holds UI-language text for it. Any other combo text is stored as
             // typed.
             helper.ExecuteNonQury(sqlStr, GetKeywordsChs(this.comboParent.Text), GetKeywordsChs(this.comboChild.Text), selectTemplate);
-            helper.ExecuteNonQury(sqlStr2, conditionDef, inRecName, expression, outRecName);
+            helper.ExecuteNonQury(sqlStr2, conditionDef, inRecName, expression, outRecName, selectTemplate);
         }
 
         /// <summary>

@@ -39,5 +39,6 @@ INSERT INTO OutputTable (TabID, OutRecName, OutRecIndex, RecType, ConditionDef, 
     (1, 'Code', 1, '文本', '无关系', '%N'),
     (1, 'Name', 2, '文本', '无关系', '%N'),
     (1, 'Quantity', 3, '数字', '无关系', '%N'),
-    (2, 'Material', 0, '文本', '无关系', '%N'),
-    (2, 'Total', 1, '数字', '无关系', '%N');
+    (2, 'No.', 0, '数字', '无关系', '%N'),
+    (2, 'Material', 1, '文本', '无关系', '%N'),
+    (2, 'Total', 2, '数字', '无关系', '%N');

@@ -156,5 +156,30 @@ namespace MIVOLOR.Tests
             Assert.Equal(width + 100, g2.Width);
             Assert.Equal(g2.Width, Get<ListBox>(field, "lstOut").Width + 111);
         }
+    
+        [Theory, MemberData(nameof(Sides))]
+        public void SelectBringsANameUsedInTheTableIntoTheBoxForAdd(string side, string table, string name, string index)
+        {
+            field.Close();
+            field = Show(new FormField(), "Bill of materials");
+            var box = Get<TextBox>(field, "txt" + side);
+            Answer("OK", () => Click(field, "btn" + side + "Select"), f => Click(f, "btnCancel"));
+            Assert.Equal("", box.Text);
+            string[] offered = null;
+            Answer("OK", () => Click(field, "btn" + side + "Select"), f =>
+            {
+                var list = Get<ListBox>(f, "lstRecName");
+                offered = list.Items.Cast<string>().ToArray();
+                Assert.Equal(new[] { Properties.Resources.String22 }, Answer("OK", () => Click(f, "btnOK")));
+                Assert.True(f.Visible);
+                list.SelectedItem = "Quantity";
+                Click(f, "btnOK");
+            });
+            Assert.Equal(Column(string.Format("select distinct {1} from {0} order by {1}", table, name)), offered);
+            Assert.Equal("Quantity", box.Text);
+            Click(field, "btn" + side + "Add");
+            Assert.Equal("Quantity", Listed(side).Last());
+            Assert.Single(Exec(string.Format("select * from {0} where TabID = 2 and {1} = 'Quantity'", table, name)));
+        }
     }
 }

@@ -65,6 +65,12 @@ namespace MIVOLOR.Tests
             Get<Button>(form, button).PerformClick();
         }
 
+        protected static void Pick(ComboBox combo, object item)
+        {
+            combo.SelectedItem = item;
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(combo, new object[] { EventArgs.Empty });
+        }
+
         protected static T Show<T>(T form, string template) where T : Form
         {
             form.GetType().GetProperty("Standard").SetValue(form, "GB");
