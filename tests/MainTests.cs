@@ -30,5 +30,15 @@ namespace MIVOLOR.Tests
             var seen = Answer("OK", () => Click(main, "btnOpen"));
             Assert.Equal(new[] { Properties.Resources.String21 }, seen);
         }
+
+        [Fact]
+        public void ExitInTheTemplateEndsTheProgram()
+        {
+            var main = new FormMain("GB");
+            main.Show();
+            Get<ListBox>(main, "lstTemplate").SelectedIndex = 0;
+            Answer("OK", () => Click(main, "btnOpen"), f => Click(f, "btnExit"));
+            Assert.True(main.IsDisposed);
+        }
     }
 }
