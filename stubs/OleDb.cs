@@ -56,14 +56,16 @@ namespace System.Data.OleDb
     public class OleDbCommand : IDisposable
     {
         internal readonly SqliteCommand Inner = new SqliteCommand();
-        private OleDbConnection connection;
 
         public OleDbCommand()
         {
             Parameters = new OleDbParameterCollection(Inner);
         }
 
-        public CommandType CommandType { get; set; }
+        public CommandType CommandType
+        {
+            set { Inner.CommandType = value; }
+        }
 
         public string CommandText
         {
@@ -73,8 +75,7 @@ namespace System.Data.OleDb
 
         public OleDbConnection Connection
         {
-            get { return connection; }
-            set { connection = value; Inner.Connection = value.Inner; }
+            set { Inner.Connection = value.Inner; }
         }
 
         public OleDbParameterCollection Parameters { get; private set; }
