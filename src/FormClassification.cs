@@ -64,6 +64,17 @@ namespace MIVOLOR
             comboFirst.Text = GetKeywordsResources(dtt.Rows[0]["ClassKey1"].ToString());
             comboSecond.Text = GetKeywordsResources(dtt.Rows[0]["ClassKey2"].ToString());
             comboThird.Text = GetKeywordsResources(dtt.Rows[0]["ClassKey3"].ToString());
+            // With no first key, the second and third groups are locked; with no second key, the
+            // third.
+            if (dtt.Rows[0]["ClassKey1"].ToString() == "*无*")
+            {
+                groupBox3.Enabled = false;
+                groupBox4.Enabled = false;
+            }
+            if (dtt.Rows[0]["ClassKey2"].ToString() == "*无*")
+            {
+                groupBox4.Enabled = false;
+            }
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
@@ -106,6 +117,12 @@ namespace MIVOLOR
 
         private void comboSecond_SelectionChangeCommitted(object sender, EventArgs e)
         {
+            // A second key equal to the first is reset to none, keeping the keys distinct. This
+            // comes first, so the third key is then locked as for none.
+            if (comboSecond.Text == comboFirst.Text)
+            {
+                comboSecond.Text = MIVOLOR.Properties.Resources.String12;
+            }
             if (comboSecond.Text == MIVOLOR.Properties.Resources.String12)
             {
                 comboThird.Enabled = false;
@@ -116,11 +133,6 @@ namespace MIVOLOR
             {
                 comboThird.Enabled = true;
                 groupBox4.Enabled = true;
-            }
-            // A second key equal to the first is reset to none, keeping the keys distinct.
-            if (comboSecond.Text == comboFirst.Text)
-            {
-                comboSecond.Text = MIVOLOR.Properties.Resources.String12;
             }
         }
 

@@ -234,7 +234,7 @@ namespace MIVOLOR
         {
             MDBHelper db = new MDBHelper(this.standard);
 
-            if (this.txtData.Text.Trim() != null)
+            if (this.txtData.Text.Trim() != "")
             {
                 //判断当前填写的数据项名是否与数据库中重名
                 string sqlText = "select InRecName from InputTable where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "')";
@@ -243,16 +243,17 @@ namespace MIVOLOR
                 {
                     while (oleDbReader.Read())
                     {
-                        // Exact, case-sensitive string comparison. On a match the warning is shown
-                        // and nothing is written.
-                        if (oleDbReader.GetString(0) == this.txtData.Text)
+                        // Exact, case-sensitive comparison with the trimmed name that would be
+                        // stored. On a match the warning is shown and nothing is written.
+                        if (oleDbReader.GetString(0) == this.txtData.Text.Trim())
                         {
+                            oleDbReader.Close();
                             MessageBox.Show(Properties.Resources.String2,Properties.Resources.String3,MessageBoxButtons.OK,MessageBoxIcon.Warning);
                             return;
                         }
                     }
-                    oleDbReader.Close();
                 }
+                oleDbReader.Close();
 
                 #region 数据库InputTable表写入
 
@@ -313,7 +314,7 @@ namespace MIVOLOR
         {
             MDBHelper db = new MDBHelper(this.standard);
 
-            if (this.txtOut.Text.Trim() != null)
+            if (this.txtOut.Text.Trim() != "")
             {
                 //判断当前填写的数据项名是否与数据库中重名
                 string sqlText = "select OutRecName from OutputTable where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "')";
@@ -322,14 +323,15 @@ namespace MIVOLOR
                 {
                     while (oleDbReader.Read())
                     {
-                        if (oleDbReader.GetString(0) == this.txtOut.Text)
+                        if (oleDbReader.GetString(0) == this.txtOut.Text.Trim())
                         {
+                            oleDbReader.Close();
                             MessageBox.Show(Properties.Resources.String2, Properties.Resources.String3, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             return;
                         }
                     }
-                    oleDbReader.Close();
                 }
+                oleDbReader.Close();
 
 
                 #region 数据库OutputTable表写入
@@ -399,8 +401,6 @@ namespace MIVOLOR
                         // ordering and Max + 1 only compare values.
                         string sqlText = "delete from InputTable where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') and InRecName = '" + Escape(this.txtData.Text.Trim()) + "'";
                         db.ExecuteNonQury(sqlText);
-                        // Cleared here because the reload below only appends.
-                        lstData.Items.Clear();
                         this.txtData.Clear();
 
                         #endregion
@@ -408,6 +408,8 @@ namespace MIVOLOR
 
                     #region 列表重写
 
+                    // Cleared here because the reload below only appends.
+                    lstData.Items.Clear();
                     string selectText1 = "select InRecName from InputTable where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') order by InRecIndex ASC";
                     DataTable dt1 = db.GetDataTable(selectText1);
 
@@ -444,7 +446,6 @@ namespace MIVOLOR
 
                         string sqlText = "delete from OutputTable where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') and OutRecName = '" + Escape(this.txtOut.Text.Trim()) + "'";
                         db.ExecuteNonQury(sqlText);
-                        lstOut.Items.Clear();
                         this.txtOut.Clear();
 
                         #endregion
@@ -452,6 +453,7 @@ namespace MIVOLOR
 
                     #region 列表重写
 
+                    lstOut.Items.Clear();
                     string selectText1 = "select OutRecName from OutputTable where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') order by OutRecIndex ASC";
                     DataTable dt1 = db.GetDataTable(selectText1);
 
@@ -471,7 +473,7 @@ namespace MIVOLOR
         {
             MDBHelper db = new MDBHelper(this.standard);
 
-            if (this.txtData.Text == "")
+            if (this.txtData.Text == "" || lstData.SelectedItem == null)
             {
                 MessageBox.Show(Properties.Resources.String7,Properties.Resources.String5, MessageBoxButtons.OK ,MessageBoxIcon.Asterisk);
                 return;
@@ -497,17 +499,17 @@ namespace MIVOLOR
                         }
 
                         // SET takes the new name from the text box, while WHERE matches the old
-                        // name still selected in lstData, so an item must be selected. The stored
+                        // name still selected in lstData, checked above. The stored
                         // index is not touched, so the item keeps its position.
                         string sqlText = "update InputTable set InRecName = '" + Escape(this.txtData.Text.Trim()) + "',RecType = '" + recTyoe + "' where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') and InRecName = '" + Escape(lstData.SelectedItem.ToString()) + "'";
                         db.ExecuteNonQury(sqlText);
-                        lstData.Items.Clear();
                         this.txtData.Clear();
                         #endregion
                     }
 
                     #region 列表重写
 
+                    lstData.Items.Clear();
                     string selectText1 = "select InRecName from InputTable where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') order by InRecIndex ASC";
                     DataTable dt1 = db.GetDataTable(selectText1);
 
@@ -527,7 +529,7 @@ namespace MIVOLOR
         {
             MDBHelper db = new MDBHelper(this.standard);
 
-            if (this.txtOut.Text == "")
+            if (this.txtOut.Text == "" || lstOut.SelectedItem == null)
             {
                 MessageBox.Show(Properties.Resources.String7, Properties.Resources.String5, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
@@ -556,13 +558,13 @@ namespace MIVOLOR
                         // selected in lstOut, and OutRecIndex is kept.
                         string sqlText = "update OutputTable set OutRecName = '" + Escape(this.txtOut.Text.Trim()) + "',RecType = '" + recTyoe + "' where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') and OutRecName = '" + Escape(lstOut.SelectedItem.ToString()) + "'";
                         db.ExecuteNonQury(sqlText);
-                        lstOut.Items.Clear();
                         this.txtOut.Clear();
                         #endregion
                     }
 
                     #region 列表重写
 
+                    lstOut.Items.Clear();
                     string selectText1 = "select OutRecName from OutputTable where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') order by OutRecIndex ASC";
                     DataTable dt1 = db.GetDataTable(selectText1);
 

@@ -109,7 +109,7 @@ namespace MIVOLOR
 
         /// <summary>
         /// btnUse.Enabled doubles as the unsaved-changes flag. Every value or operator change sets
-        /// it, this button clears it after saving, and FormClosing checks it.
+        /// it, this button and OK clear it after saving, and FormClosing checks it.
         /// </summary>
         private void btnUse_Click(object sender, EventArgs e)
         {
@@ -120,6 +120,7 @@ namespace MIVOLOR
         private void btnOK_Click(object sender, EventArgs e)
         {
             SaveData();
+            this.btnUse.Enabled = false;
             this.Close();
         }
 
@@ -186,9 +187,12 @@ namespace MIVOLOR
         private void SaveData()
         {
             // Writes the selected field's operators, values, combine code and filter text to its
-            // InputTable row. A field must be selected in lstData, and an item in each combo used,
-            // since SelectedItem is dereferenced. Condition codes are 0 for a single comparison, 1
-            // for AND and 2 for OR, matching what lstData_SelectedValueChanged reads.
+            // InputTable row. With no field selected in lstData there is nothing to save. An item in
+            // each combo is used, since SelectedItem is dereferenced. Condition codes are 0 for a
+            // single comparison, 1 for AND and 2 for OR, matching what lstData_SelectedValueChanged
+            // reads.
+            if (lstData.SelectedItem == null)
+                return;
             MDBHelper mdb = new MDBHelper(this.standard);
             string inRecName = GetInRecNameFromLstData();
 

@@ -253,6 +253,12 @@ namespace MIVOLOR
 
         private void comboSecond_SelectionChangeCommitted(object sender, EventArgs e)
         {
+            // A second key equal to the first is reset to "none" first, so the third key is then
+            // locked as for "none".
+            if (comboSecond.Text == comboFirst.Text)
+            {
+                comboSecond.Text = Properties.Resources.String12;
+            }
             if (comboSecond.Text == Properties.Resources.String12)
             {
                 comboThird.Enabled = false;
@@ -263,11 +269,6 @@ namespace MIVOLOR
             {
                 comboThird.Enabled = true;
                 groupBox4.Enabled = true;
-            }
-            // A second key equal to the first is reset to "none".
-            if (comboSecond.Text == comboFirst.Text)
-            {
-                comboSecond.Text = Properties.Resources.String12;
             }
         }
 

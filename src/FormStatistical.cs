@@ -84,7 +84,7 @@ namespace MIVOLOR
         }
 
         /// <summary>
-        /// Disabling btnUse clears the unsaved flag checked in FormClosing.
+        /// Disabling btnUse clears the unsaved flag checked in FormClosing; OK clears it too.
         /// </summary>
         private void btnUse_Click(object sender, EventArgs e)
         {
@@ -95,6 +95,7 @@ namespace MIVOLOR
         private void btnOK_Click(object sender, EventArgs e)
         {
             SaveData();
+            btnUse.Enabled = false;
             this.Close();
         }
 
@@ -265,8 +266,9 @@ namespace MIVOLOR
 
         /// <summary>
         /// The final else maps "no radio checked" to the expression rule. inRecName is taken only
-        /// when lstData is enabled, which covers the two "equal" rules. Otherwise an empty string
-        /// is saved.
+        /// when lstData is enabled, which covers the two "equal" rules, and an item is selected.
+        /// Otherwise an empty string is saved. With no output column selected only the assembly
+        /// keys are saved.
         /// </summary>
         private void SaveData()
         {
@@ -292,12 +294,12 @@ namespace MIVOLOR
 
             string inRecName;
 
-            if (lstData.Enabled)
+            if (lstData.Enabled && lstData.SelectedItem != null)
                 inRecName = lstData.SelectedItem.ToString();
             else
                 inRecName = "";
 
-            string outRecName = lstOut.SelectedItem.ToString();
+            string outRecName = lstOut.SelectedItem == null ? null : lstOut.SelectedItem.ToString();
             string expression = txtExpression.Text;
 
             string sqlStr = "update TabName set FatherAssemble = ?,SonAssemble = ? where TabName = ?";
@@ -308,7 +310,8 @@ namespace MIVOLOR
             // database never holds UI-language text for it. Any other combo text is stored as
             // typed.
             helper.ExecuteNonQury(sqlStr, GetKeywordsChs(this.comboParent.Text), GetKeywordsChs(this.comboChild.Text), selectTemplate);
-            helper.ExecuteNonQury(sqlStr2, conditionDef, inRecName, expression, outRecName, selectTemplate);
+            if (outRecName != null)
+                helper.ExecuteNonQury(sqlStr2, conditionDef, inRecName, expression, outRecName, selectTemplate);
         }
 
         /// <summary>

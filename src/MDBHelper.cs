@@ -79,9 +79,19 @@ namespace MIVOLOR
         public bool ExecuteNonQury(string sqlStr, params object[] values)
         {
             OleDbCommand cmd = CreateCommand(sqlStr, values);
-            int recordsAffected = cmd.ExecuteNonQuery();
+            int recordsAffected;
+            try
+            {
+                recordsAffected = cmd.ExecuteNonQuery();
+            }
+            catch
+            {
+                cmd.Dispose();
+                Close();
+                throw;
+            }
             // Both -1 and 0 rows affected report false. The command and connection are closed on
-            // either path.
+            // every path.
             if (recordsAffected == -1 || recordsAffected == 0)
             {
                 cmd.Dispose();
@@ -114,7 +124,17 @@ namespace MIVOLOR
             DataTable dt = new DataTable();
             OleDbCommand cmd = CreateCommand(sqlStr, values);
             OleDbDataAdapter oda = new OleDbDataAdapter(cmd);
-            oda.Fill(dt);
+            try
+            {
+                oda.Fill(dt);
+            }
+            catch
+            {
+                cmd.Dispose();
+                Close();
+                oda.Dispose();
+                throw;
+            }
             cmd.Dispose();
             Close();
             oda.Dispose();

@@ -50,6 +50,10 @@ namespace MIVOLOR.Tests
             Answer("No", () => Click(form, "btnOK"));
             Assert.True(form.IsDisposed);
             Assert.Equal(new object[] { 1L, "10", 2L, 7L, "kg", "(Quantity>10 OR Quantity包含kg)" }, Filter("Quantity"));
+
+            form = Show(new FormScreening(), "Parts list");
+            Click(form, "btnOK");
+            Assert.True(form.IsDisposed);
         }
 
         [Fact]
@@ -80,8 +84,10 @@ namespace MIVOLOR.Tests
             Assert.Equal(new[] { "No.", "Code", "Name", "Quantity" }, Get<ListBox>(form, "lstOut").Items.Cast<string>());
             ComboBox first = Get<ComboBox>(form, "comboFirst"), second = Get<ComboBox>(form, "comboSecond"), third = Get<ComboBox>(form, "comboThird");
             Assert.Equal(new[] { "Code", Properties.Resources.String12 }, new[] { first.Text, second.Text });
+            Assert.False(Get<GroupBox>(form, "groupBox4").Enabled);
             Pick(second, "Code");
             Assert.Equal(Properties.Resources.String12, second.Text);
+            Assert.False(Get<GroupBox>(form, "groupBox4").Enabled);
             Pick(second, "Name");
             Assert.True(third.Enabled);
             Pick(third, "Name");
@@ -91,6 +97,8 @@ namespace MIVOLOR.Tests
             Assert.Equal(new object[] { "Code", "Name", "Quantity" }, Exec("select ClassKey1, ClassKey2, ClassKey3 from TabName where TableID = 1").Single());
             Assert.Equal(new object[] { "*无*", "*无*", "*无*" }, Exec("select ClassKey1, ClassKey2, ClassKey3 from TabName where TableID = 2").Single());
 
+            form = Show(new FormClassification(), "Bill of materials");
+            Assert.False(Get<GroupBox>(form, "groupBox3").Enabled || Get<GroupBox>(form, "groupBox4").Enabled);
             form = Show(new FormClassification(), "Parts list");
             Pick(Get<ComboBox>(form, "comboFirst"), Properties.Resources.String12);
             Assert.Equal(new[] { Properties.Resources.String12, Properties.Resources.String12 }, new[] { Get<ComboBox>(form, "comboSecond").Text, Get<ComboBox>(form, "comboThird").Text });
@@ -147,6 +155,16 @@ namespace MIVOLOR.Tests
             Answer("No", () => Click(form, "btnOK"));
             Assert.Equal("表达式", Column("select ConditionDef from OutputTable where TabID = 1 and OutRecName = 'No.'").Single());
             Answer("No", Show(new FormStatistical(), "Parts list").Close);
+
+            form = Show(new FormStatistical(), "Parts list");
+            Get<ComboBox>(form, "comboParent").Text = "Code";
+            Answer("No", () => Click(form, "btnOK"));
+            Assert.Equal("Code", Column("select FatherAssemble from TabName where TableID = 1").Single());
+            form = Show(new FormStatistical(), "Parts list");
+            Get<ListBox>(form, "lstOut").SelectedItem = "Code";
+            Get<RadioButton>(form, "rdoEqual").PerformClick();
+            Answer("No", () => Click(form, "btnOK"));
+            Assert.Equal("等于::[%I]", Column("select ConditionDef || ':' || InRecName || ':' || Expression from OutputTable where TabID = 1 and OutRecName = 'Code'").Single());
         }
 
         [Fact]
@@ -186,6 +204,7 @@ namespace MIVOLOR.Tests
             Click(form, "btnSecondDelect");
             Pick(second, "Name");
             Assert.Equal(Properties.Resources.String12, second.Text);
+            Assert.False(Get<GroupBox>(form, "groupBox4").Enabled);
             Pick(second, "Quantity");
             Get<RadioButton>(form, "rdoSecondDecline").Checked = true;
             Assert.True(Get<GroupBox>(form, "groupBox4").Enabled);

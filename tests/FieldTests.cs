@@ -93,6 +93,8 @@ namespace MIVOLOR.Tests
         public void ModifyRenamesAndRetypesTheSelectedItem(string side, string table, string name, string index)
         {
             Assert.Equal(new[] { Properties.Resources.String7 }, Answer("OK", () => Click(field, "btn" + side + "Modify")));
+            Get<TextBox>(field, "txt" + side).Text = "Title";
+            Assert.Equal(new[] { Properties.Resources.String7 }, Answer("OK", () => Click(field, "btn" + side + "Modify")));
             var stored = Exec(string.Format("select {2} from {0} where {1} = 'Name' and TabID = 1", table, name, index)).Single();
             Get<ListBox>(field, "lst" + side).SelectedItem = "Name";
             Get<TextBox>(field, "txt" + side).Text = "Title";

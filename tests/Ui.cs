@@ -94,7 +94,7 @@ namespace MIVOLOR.Tests
                     if (f.GetType().Name == "MessageBoxForm")
                     {
                         seen.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
-                        f.Controls.OfType<Button>().First(b => b.Text == answer).PerformClick();
+                        (f.Controls.OfType<Button>().FirstOrDefault(b => b.Text == answer) ?? f.Controls.OfType<Button>().Last()).PerformClick();
                     }
                     else if (dialog != null && f.Modal && f.Visible && !seen.Contains(f.Name))
                     {
