@@ -90,7 +90,7 @@ namespace MIVOLOR
             string cfKeyTwo = GetKeywordsChs(this.comboSecond.Text);
             string cfKeyThree = GetKeywordsChs(this.comboThird.Text);
             string sql = "update TabName set ClassKey1 = '" + EscapeSql(cfKeyOne) + "',ClassKey2 = '" + EscapeSql(cfKeyTwo) + "',ClassKey3 = '" + EscapeSql(cfKeyThree) + "' where TabName = '" + EscapeSql(selectTemplate) + "'";
-            mdb.ExecuteNonQury(sql);
+            mdb.ExecuteNonQuery(sql);
             this.Close();
         }
 

@@ -291,7 +291,7 @@ namespace MIVOLOR
                 // Operator1, Condition and Operator2 all take the 0 held in one. The name is
                 // stored trimmed.
                 string sqlText2 = "insert into InputTable(TabID,InRecName,InRecIndex,RecType,Operator1,Condition,Operator2) values ('" + TabID + "','" + Escape(this.txtData.Text.Trim()) + "','" + recIndex + "','" + recTyoe + "','" + one + "','" + one + "','" + one + "')";
-                db.ExecuteNonQury(sqlText2);
+                db.ExecuteNonQuery(sqlText2);
                 #endregion
 
                 #region listbox写入
@@ -360,7 +360,7 @@ namespace MIVOLOR
                 // Every new output item starts with the same fixed ConditionDef and Expression
                 // values. Its position is set by the same Max + 1 rule as input items.
                 string sqlText2 = "insert into OutputTable(TabID,OutRecName,OutRecIndex,RecType,ConditionDef,Expression) values ('" + TabID + "','" + Escape(this.txtOut.Text.Trim()) + "','" + recIndex + "','" + recTyoe + "','无关系','%N')";
-                db.ExecuteNonQury(sqlText2);
+                db.ExecuteNonQuery(sqlText2);
                 #endregion
 
                 #region listbox写入
@@ -400,7 +400,7 @@ namespace MIVOLOR
                         // InRecIndex values are not renumbered. The gap has no effect, because
                         // ordering and Max + 1 only compare values.
                         string sqlText = "delete from InputTable where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') and InRecName = '" + Escape(this.txtData.Text.Trim()) + "'";
-                        db.ExecuteNonQury(sqlText);
+                        db.ExecuteNonQuery(sqlText);
                         this.txtData.Clear();
 
                         #endregion
@@ -445,7 +445,7 @@ namespace MIVOLOR
                         #region 执行sql语句
 
                         string sqlText = "delete from OutputTable where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') and OutRecName = '" + Escape(this.txtOut.Text.Trim()) + "'";
-                        db.ExecuteNonQury(sqlText);
+                        db.ExecuteNonQuery(sqlText);
                         this.txtOut.Clear();
 
                         #endregion
@@ -502,7 +502,7 @@ namespace MIVOLOR
                         // name still selected in lstData, checked above. The stored
                         // index is not touched, so the item keeps its position.
                         string sqlText = "update InputTable set InRecName = '" + Escape(this.txtData.Text.Trim()) + "',RecType = '" + recTyoe + "' where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') and InRecName = '" + Escape(lstData.SelectedItem.ToString()) + "'";
-                        db.ExecuteNonQury(sqlText);
+                        db.ExecuteNonQuery(sqlText);
                         this.txtData.Clear();
                         #endregion
                     }
@@ -557,7 +557,7 @@ namespace MIVOLOR
                         // Same rename rule as the input list. WHERE matches the old name still
                         // selected in lstOut, and OutRecIndex is kept.
                         string sqlText = "update OutputTable set OutRecName = '" + Escape(this.txtOut.Text.Trim()) + "',RecType = '" + recTyoe + "' where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') and OutRecName = '" + Escape(lstOut.SelectedItem.ToString()) + "'";
-                        db.ExecuteNonQury(sqlText);
+                        db.ExecuteNonQuery(sqlText);
                         this.txtOut.Clear();
                         #endregion
                     }
@@ -651,8 +651,8 @@ namespace MIVOLOR
                     string sqlText4 = "update InputTable set InRecIndex = '" + InRecName2 + "' where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') and InRecName = '" + Escape(SelectP) + "'";
                     // These are two separate statements. If the second one fails, both items hold
                     // the same index and their order relative to each other is no longer fixed.
-                    db.ExecuteNonQury(sqlText3);
-                    db.ExecuteNonQury(sqlText4);
+                    db.ExecuteNonQuery(sqlText3);
+                    db.ExecuteNonQuery(sqlText4);
 
                     #endregion
 
@@ -727,8 +727,8 @@ namespace MIVOLOR
 
                     string sqlText3 = "update InputTable set InRecIndex = '" + InRecName1 + "' where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') and InRecName = '" + Escape(SelectC) + "'";
                     string sqlText4 = "update InputTable set InRecIndex = '" + InRecName2 + "' where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') and InRecName = '" + Escape(SelectP) + "'";
-                    db.ExecuteNonQury(sqlText3);
-                    db.ExecuteNonQury(sqlText4);
+                    db.ExecuteNonQuery(sqlText3);
+                    db.ExecuteNonQuery(sqlText4);
 
                     #endregion
 
@@ -797,8 +797,8 @@ namespace MIVOLOR
                     #region 执行数据库交换
                     string sqlText3 = "update OutputTable set OutRecIndex = '" + InRecName1 + "' where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') and OutRecName = '" + Escape(SelectC) + "'";
                     string sqlText4 = "update OutputTable set OutRecIndex = '" + InRecName2 + "' where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') and OutRecName = '" + Escape(SelectP) + "'";
-                    db.ExecuteNonQury(sqlText3);
-                    db.ExecuteNonQury(sqlText4);
+                    db.ExecuteNonQuery(sqlText3);
+                    db.ExecuteNonQuery(sqlText4);
 
                     #endregion
 
@@ -867,8 +867,8 @@ namespace MIVOLOR
 
                     string sqlText3 = "update OutputTable set OutRecIndex = '" + InRecName1 + "' where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') and OutRecName = '" + Escape(SelectC) + "'";
                     string sqlText4 = "update OutputTable set OutRecIndex = '" + InRecName2 + "' where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') and OutRecName = '" + Escape(SelectP) + "'";
-                    db.ExecuteNonQury(sqlText3);
-                    db.ExecuteNonQury(sqlText4);
+                    db.ExecuteNonQuery(sqlText3);
+                    db.ExecuteNonQuery(sqlText4);
 
                     #endregion
 

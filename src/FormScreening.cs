@@ -215,7 +215,7 @@ namespace MIVOLOR
                 filter = "(" + inRecName + opFirst + valueOne + " AND " + inRecName + opSec + valueSec + ")";
                 condition = 1;
                 upSql = "update InputTable set Operator1 = '" + i1 + "',Value1 = '" + EscapeSql(valueOne) + "',Condition = '" + condition + "',Operator2 = '" + i2 + "',Value2 = '" + EscapeSql(valueSec) + "',FilterResult = '" + EscapeSql(filter) + "' where InRecName = '" + EscapeSql(inRecName) + "' and TabID = (select TableID from TabName where TabName = '" + EscapeSql(selectTemplate) + "')";
-                mdb.ExecuteNonQury(upSql);
+                mdb.ExecuteNonQuery(upSql);
             }
             if (rdoOr.Checked)
             {
@@ -224,7 +224,7 @@ namespace MIVOLOR
                 filter = "(" + inRecName + opFirst + valueOne + " OR " + inRecName + opSec + valueSec + ")";
                 condition = 2;
                 upSql = "update InputTable set Operator1 = '" + i1 + "',Value1 = '" + EscapeSql(valueOne) + "',Condition = '" + condition + "',Operator2 = '" + i2 + "',Value2 = '" + EscapeSql(valueSec) + "',FilterResult = '" + EscapeSql(filter) + "' where InRecName = '" + EscapeSql(inRecName) + "' and TabID = (select TableID from TabName where TabName = '" + EscapeSql(selectTemplate) + "')";
-                mdb.ExecuteNonQury(upSql);
+                mdb.ExecuteNonQuery(upSql);
             }
             if (rdoNot.Checked)
             {
@@ -234,7 +234,7 @@ namespace MIVOLOR
                 filter = "(" + inRecName + opFirst + valueOne + ")";
                 condition = 0;
                 upSql = "update InputTable set Operator1 = '" + i1 + "',Value1 = '" + EscapeSql(valueOne) + "',Condition = '" + condition + "',Operator2 = '" + i2 + "',Value2 = '" + EscapeSql(valueSec) + "',FilterResult = '" + EscapeSql(filter) + "' where InRecName = '" + EscapeSql(inRecName) + "' and TabID = (select TableID from TabName where TabName = '" + EscapeSql(selectTemplate) + "')";
-                mdb.ExecuteNonQury(upSql);
+                mdb.ExecuteNonQuery(upSql);
             }
         }
 

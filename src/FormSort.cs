@@ -99,7 +99,7 @@ namespace MIVOLOR
             // Keys are saved in their stored form and each Order is written as an unquoted True or
             // False. Space values are written as quoted text.
             string execOfMdb = "update TabName set Key1 = '" + EscapeSql(keyFrist) + "',Order1 = " + isOrderFrist.ToString() + ",Space1 = '" + sizeFrist.ToString() + "',Key2 = '" + EscapeSql(keySecond) + "',Order2 = " + isOrderSecond.ToString() + ",Space2 = '" + sizeSecond.ToString() + "',Key3 = '" + EscapeSql(keyThird) + "',Order3 = " + isOrderThird.ToString() + ",Space3 = '" + sizeThird.ToString() + "' where TabName = ?";
-            helper.ExecuteNonQury(execOfMdb, selectTemplate);
+            helper.ExecuteNonQuery(execOfMdb, selectTemplate);
             Close();
         }
 

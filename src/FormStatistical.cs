@@ -309,9 +309,9 @@ namespace MIVOLOR
             // GetKeywordsChs turns the localized "none" text back into the stored keyword, so the
             // database never holds UI-language text for it. Any other combo text is stored as
             // typed.
-            helper.ExecuteNonQury(sqlStr, GetKeywordsChs(this.comboParent.Text), GetKeywordsChs(this.comboChild.Text), selectTemplate);
+            helper.ExecuteNonQuery(sqlStr, GetKeywordsChs(this.comboParent.Text), GetKeywordsChs(this.comboChild.Text), selectTemplate);
             if (outRecName != null)
-                helper.ExecuteNonQury(sqlStr2, conditionDef, inRecName, expression, outRecName, selectTemplate);
+                helper.ExecuteNonQuery(sqlStr2, conditionDef, inRecName, expression, outRecName, selectTemplate);
         }
 
         /// <summary>

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace MIVOLOR
 {
     /// <summary>
-    /// Each ExecuteNonQury and GetDataTable opens the connection and closes it before returning, so
+    /// Each ExecuteNonQuery and GetDataTable opens the connection and closes it before returning, so
     /// no connection stays open between calls.
     /// </summary>
     class MDBHelper
@@ -68,15 +68,15 @@ namespace MIVOLOR
         /// 更改表数据
         /// </summary>
         /// <param name="sqlStr">在表中执行操作的SQL语句</param>
-        public bool ExecuteNonQury(string sqlStr)
+        public bool ExecuteNonQuery(string sqlStr)
         {
-            return ExecuteNonQury(sqlStr, new object[0]);
+            return ExecuteNonQuery(sqlStr, new object[0]);
         }
 
         /// <summary>
         /// 更改表数据（参数按 ? 的顺序传入）
         /// </summary>
-        public bool ExecuteNonQury(string sqlStr, params object[] values)
+        public bool ExecuteNonQuery(string sqlStr, params object[] values)
         {
             OleDbCommand cmd = CreateCommand(sqlStr, values);
             int recordsAffected;
