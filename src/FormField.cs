@@ -269,28 +269,28 @@ namespace MIVOLOR
                     recIndex = Int32.Parse(dt.Rows[0][0].ToString()) + 1;
                 }
 
-                string recTyoe = "";
+                string recType = "";
                 if (rdoDataText.Checked)
                 {
                     // These two strings are the only RecType values this form writes. The
                     // MouseDown handlers compare against "文本" when reading them back.
-                    recTyoe = "文本";
+                    recType = "文本";
                 }
                 else
                 {
-                    recTyoe = "数字";
+                    recType = "数字";
                 }
 
                 //默认“0  0  0” 即不筛选
-                int one = 0;
+                int noFilter = 0;
 
                 // Requires the template to have a TabName row. Otherwise Rows[0] throws before
                 // anything is inserted.
-                string Text2 = "select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "'";
-                int TabID = Int32.Parse(db.GetDataTable(Text2).Rows[0][0].ToString());
-                // Operator1, Condition and Operator2 all take the 0 held in one. The name is
+                string sqlTableID = "select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "'";
+                int TabID = Int32.Parse(db.GetDataTable(sqlTableID).Rows[0][0].ToString());
+                // Operator1, Condition and Operator2 all take the 0 held in noFilter. The name is
                 // stored trimmed.
-                string sqlText2 = "insert into InputTable(TabID,InRecName,InRecIndex,RecType,Operator1,Condition,Operator2) values ('" + TabID + "','" + Escape(this.txtData.Text.Trim()) + "','" + recIndex + "','" + recTyoe + "','" + one + "','" + one + "','" + one + "')";
+                string sqlText2 = "insert into InputTable(TabID,InRecName,InRecIndex,RecType,Operator1,Condition,Operator2) values ('" + TabID + "','" + Escape(this.txtData.Text.Trim()) + "','" + recIndex + "','" + recType + "','" + noFilter + "','" + noFilter + "','" + noFilter + "')";
                 db.ExecuteNonQuery(sqlText2);
                 #endregion
 
@@ -345,21 +345,21 @@ namespace MIVOLOR
                     recIndex = Int32.Parse(dt.Rows[0][0].ToString()) + 1;
                 }
 
-                string recTyoe = "";
+                string recType = "";
                 if (rdoOutText.Checked)
                 {
-                    recTyoe = "文本";
+                    recType = "文本";
                 }
                 else
                 {
-                    recTyoe = "数字";
+                    recType = "数字";
                 }
 
-                string Text2 = "select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "'";
-                int TabID = Int32.Parse(db.GetDataTable(Text2).Rows[0][0].ToString());
+                string sqlTableID = "select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "'";
+                int TabID = Int32.Parse(db.GetDataTable(sqlTableID).Rows[0][0].ToString());
                 // Every new output item starts with the same fixed ConditionDef and Expression
                 // values. Its position is set by the same Max + 1 rule as input items.
-                string sqlText2 = "insert into OutputTable(TabID,OutRecName,OutRecIndex,RecType,ConditionDef,Expression) values ('" + TabID + "','" + Escape(this.txtOut.Text.Trim()) + "','" + recIndex + "','" + recTyoe + "','无关系','%N')";
+                string sqlText2 = "insert into OutputTable(TabID,OutRecName,OutRecIndex,RecType,ConditionDef,Expression) values ('" + TabID + "','" + Escape(this.txtOut.Text.Trim()) + "','" + recIndex + "','" + recType + "','无关系','%N')";
                 db.ExecuteNonQuery(sqlText2);
                 #endregion
 
@@ -488,20 +488,20 @@ namespace MIVOLOR
                     {
                         #region 执行sql语句
 
-                        string recTyoe = "";
+                        string recType = "";
                         if (rdoDataText.Checked)
                         {
-                            recTyoe = "文本";
+                            recType = "文本";
                         }
                         else
                         {
-                            recTyoe = "数字";
+                            recType = "数字";
                         }
 
                         // SET takes the new name from the text box, while WHERE matches the old
                         // name still selected in lstData, checked above. The stored
                         // index is not touched, so the item keeps its position.
-                        string sqlText = "update InputTable set InRecName = '" + Escape(this.txtData.Text.Trim()) + "',RecType = '" + recTyoe + "' where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') and InRecName = '" + Escape(lstData.SelectedItem.ToString()) + "'";
+                        string sqlText = "update InputTable set InRecName = '" + Escape(this.txtData.Text.Trim()) + "',RecType = '" + recType + "' where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') and InRecName = '" + Escape(lstData.SelectedItem.ToString()) + "'";
                         db.ExecuteNonQuery(sqlText);
                         this.txtData.Clear();
                         #endregion
@@ -544,19 +544,19 @@ namespace MIVOLOR
                     {
                         #region 执行sql语句
 
-                        string recTyoe = "";
+                        string recType = "";
                         if (rdoOutText.Checked)
                         {
-                            recTyoe = "文本";
+                            recType = "文本";
                         }
                         else
                         {
-                            recTyoe = "数字";
+                            recType = "数字";
                         }
 
                         // Same rename rule as the input list. WHERE matches the old name still
                         // selected in lstOut, and OutRecIndex is kept.
-                        string sqlText = "update OutputTable set OutRecName = '" + Escape(this.txtOut.Text.Trim()) + "',RecType = '" + recTyoe + "' where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') and OutRecName = '" + Escape(lstOut.SelectedItem.ToString()) + "'";
+                        string sqlText = "update OutputTable set OutRecName = '" + Escape(this.txtOut.Text.Trim()) + "',RecType = '" + recType + "' where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') and OutRecName = '" + Escape(lstOut.SelectedItem.ToString()) + "'";
                         db.ExecuteNonQuery(sqlText);
                         this.txtOut.Clear();
                         #endregion
@@ -610,8 +610,8 @@ namespace MIVOLOR
 
             if (lstData.SelectedItem != null)
             {
-                int InRecName1;
-                int InRecName2;
+                int recIndex1;
+                int recIndex2;
                 string SelectC = lstData.SelectedItem.ToString();//选中项
                 string SelectP ;//上一项
 
@@ -636,19 +636,19 @@ namespace MIVOLOR
                     // deletes do not matter. For example, if the selected item is stored at 5 and
                     // the item above it at 2, after the swap the selected item holds 2 and the
                     // other holds 5. Ordering by InRecIndex then shows them in the new order.
-                    InRecName1 = Int32.Parse(dataTable1.Rows[0][0].ToString());
-                    InRecName2 = Int32.Parse(dataTable2.Rows[0][0].ToString());
+                    recIndex1 = Int32.Parse(dataTable1.Rows[0][0].ToString());
+                    recIndex2 = Int32.Parse(dataTable2.Rows[0][0].ToString());
 
-                    int TmepIndex;
-                    TmepIndex = InRecName1;
-                    InRecName1 = InRecName2;
-                    InRecName2 = TmepIndex;
+                    int tempIndex;
+                    tempIndex = recIndex1;
+                    recIndex1 = recIndex2;
+                    recIndex2 = tempIndex;
 
                     #endregion
 
                     #region 执行数据库交换
-                    string sqlText3 = "update InputTable set InRecIndex = '" + InRecName1 + "' where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') and InRecName = '" + Escape(SelectC) + "'";
-                    string sqlText4 = "update InputTable set InRecIndex = '" + InRecName2 + "' where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') and InRecName = '" + Escape(SelectP) + "'";
+                    string sqlText3 = "update InputTable set InRecIndex = '" + recIndex1 + "' where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') and InRecName = '" + Escape(SelectC) + "'";
+                    string sqlText4 = "update InputTable set InRecIndex = '" + recIndex2 + "' where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') and InRecName = '" + Escape(SelectP) + "'";
                     // These are two separate statements. If the second one fails, both items hold
                     // the same index and their order relative to each other is no longer fixed.
                     db.ExecuteNonQuery(sqlText3);
@@ -694,39 +694,39 @@ namespace MIVOLOR
 
             if (lstData.SelectedItem != null)
             {
-                int InRecName1;
-                int InRecName2;
+                int recIndex1;
+                int recIndex2;
                 string SelectC = lstData.SelectedItem.ToString();//选中项
-                string SelectP;//下一项
+                string SelectN;//下一项
 
                 //实现下移，必须当前项不是列表中最后一个
-                int UpIndex = lstData.SelectedIndex + 1;
-                // Here UpIndex holds the position below the selection. When the last item is
+                int DownIndex = lstData.SelectedIndex + 1;
+                // Here DownIndex holds the position below the selection. When the last item is
                 // selected, a message is shown instead of a move.
-                if (UpIndex < lstData.Items.Count)
+                if (DownIndex < lstData.Items.Count)
                 {
-                    SelectP = lstData.Items[UpIndex].ToString();
+                    SelectN = lstData.Items[DownIndex].ToString();
                     #region 查找行号
 
                     string sqlText = "select InRecIndex from InputTable where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') and InRecName = '" + Escape(SelectC) + "'";
-                    string sqlText2 = "select InRecIndex from InputTable where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') and InRecName = '" + Escape(SelectP) + "'";
+                    string sqlText2 = "select InRecIndex from InputTable where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') and InRecName = '" + Escape(SelectN) + "'";
                     DataTable dataTable1 = db.GetDataTable(sqlText);
                     DataTable dataTable2 = db.GetDataTable(sqlText2);
 
-                    InRecName1 = Int32.Parse(dataTable1.Rows[0][0].ToString());
-                    InRecName2 = Int32.Parse(dataTable2.Rows[0][0].ToString());
+                    recIndex1 = Int32.Parse(dataTable1.Rows[0][0].ToString());
+                    recIndex2 = Int32.Parse(dataTable2.Rows[0][0].ToString());
 
-                    int TmepIndex;
-                    TmepIndex = InRecName1;
-                    InRecName1 = InRecName2;
-                    InRecName2 = TmepIndex;
+                    int tempIndex;
+                    tempIndex = recIndex1;
+                    recIndex1 = recIndex2;
+                    recIndex2 = tempIndex;
 
                     #endregion
 
                     #region 执行数据库交换
 
-                    string sqlText3 = "update InputTable set InRecIndex = '" + InRecName1 + "' where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') and InRecName = '" + Escape(SelectC) + "'";
-                    string sqlText4 = "update InputTable set InRecIndex = '" + InRecName2 + "' where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') and InRecName = '" + Escape(SelectP) + "'";
+                    string sqlText3 = "update InputTable set InRecIndex = '" + recIndex1 + "' where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') and InRecName = '" + Escape(SelectC) + "'";
+                    string sqlText4 = "update InputTable set InRecIndex = '" + recIndex2 + "' where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') and InRecName = '" + Escape(SelectN) + "'";
                     db.ExecuteNonQuery(sqlText3);
                     db.ExecuteNonQuery(sqlText4);
 
@@ -744,7 +744,7 @@ namespace MIVOLOR
                         lstData.Items.Add(dt1.Rows[i]["InRecName"].ToString());
                     }
                     //把下移项保持选中
-                    lstData.SelectedItem = lstData.Items[UpIndex];
+                    lstData.SelectedItem = lstData.Items[DownIndex];
                     #endregion
                 }
                 else
@@ -764,8 +764,8 @@ namespace MIVOLOR
 
             if (lstOut.SelectedItem != null)
             {
-                int InRecName1;
-                int InRecName2;
+                int recIndex1;
+                int recIndex2;
                 string SelectC = lstOut.SelectedItem.ToString();//选中项
                 string SelectP;//上一项
 
@@ -784,19 +784,19 @@ namespace MIVOLOR
                     DataTable dataTable1 = db.GetDataTable(sqlText);
                     DataTable dataTable2 = db.GetDataTable(sqlText2);
 
-                    InRecName1 = Int32.Parse(dataTable1.Rows[0][0].ToString());
-                    InRecName2 = Int32.Parse(dataTable2.Rows[0][0].ToString());
+                    recIndex1 = Int32.Parse(dataTable1.Rows[0][0].ToString());
+                    recIndex2 = Int32.Parse(dataTable2.Rows[0][0].ToString());
 
-                    int TmepIndex;
-                    TmepIndex = InRecName1;
-                    InRecName1 = InRecName2;
-                    InRecName2 = TmepIndex;
+                    int tempIndex;
+                    tempIndex = recIndex1;
+                    recIndex1 = recIndex2;
+                    recIndex2 = tempIndex;
 
                     #endregion
 
                     #region 执行数据库交换
-                    string sqlText3 = "update OutputTable set OutRecIndex = '" + InRecName1 + "' where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') and OutRecName = '" + Escape(SelectC) + "'";
-                    string sqlText4 = "update OutputTable set OutRecIndex = '" + InRecName2 + "' where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') and OutRecName = '" + Escape(SelectP) + "'";
+                    string sqlText3 = "update OutputTable set OutRecIndex = '" + recIndex1 + "' where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') and OutRecName = '" + Escape(SelectC) + "'";
+                    string sqlText4 = "update OutputTable set OutRecIndex = '" + recIndex2 + "' where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') and OutRecName = '" + Escape(SelectP) + "'";
                     db.ExecuteNonQuery(sqlText3);
                     db.ExecuteNonQuery(sqlText4);
 
@@ -835,38 +835,38 @@ namespace MIVOLOR
 
             if (lstOut.SelectedItem != null)
             {
-                int InRecName1;
-                int InRecName2;
+                int recIndex1;
+                int recIndex2;
                 string SelectC = lstOut.SelectedItem.ToString();//选中项
-                string SelectP;//下一项
+                string SelectN;//下一项
 
                 //实现下移，必须当前项不是列表中最后一个
-                int UpIndex = lstOut.SelectedIndex + 1;
+                int DownIndex = lstOut.SelectedIndex + 1;
                 // Same rule as the input list: the last item cannot move down.
-                if (UpIndex < lstOut.Items.Count)
+                if (DownIndex < lstOut.Items.Count)
                 {
-                    SelectP = lstOut.Items[UpIndex].ToString();
+                    SelectN = lstOut.Items[DownIndex].ToString();
                     #region 查找行号
 
                     string sqlText = "select OutRecIndex from OutputTable where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') and OutRecName = '" + Escape(SelectC) + "'";
-                    string sqlText2 = "select OutRecIndex from OutputTable where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') and OutRecName = '" + Escape(SelectP) + "'";
+                    string sqlText2 = "select OutRecIndex from OutputTable where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') and OutRecName = '" + Escape(SelectN) + "'";
                     DataTable dataTable1 = db.GetDataTable(sqlText);
                     DataTable dataTable2 = db.GetDataTable(sqlText2);
 
-                    InRecName1 = Int32.Parse(dataTable1.Rows[0][0].ToString());
-                    InRecName2 = Int32.Parse(dataTable2.Rows[0][0].ToString());
+                    recIndex1 = Int32.Parse(dataTable1.Rows[0][0].ToString());
+                    recIndex2 = Int32.Parse(dataTable2.Rows[0][0].ToString());
 
-                    int TmepIndex;
-                    TmepIndex = InRecName1;
-                    InRecName1 = InRecName2;
-                    InRecName2 = TmepIndex;
+                    int tempIndex;
+                    tempIndex = recIndex1;
+                    recIndex1 = recIndex2;
+                    recIndex2 = tempIndex;
 
                     #endregion
 
                     #region 执行数据库交换
 
-                    string sqlText3 = "update OutputTable set OutRecIndex = '" + InRecName1 + "' where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') and OutRecName = '" + Escape(SelectC) + "'";
-                    string sqlText4 = "update OutputTable set OutRecIndex = '" + InRecName2 + "' where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') and OutRecName = '" + Escape(SelectP) + "'";
+                    string sqlText3 = "update OutputTable set OutRecIndex = '" + recIndex1 + "' where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') and OutRecName = '" + Escape(SelectC) + "'";
+                    string sqlText4 = "update OutputTable set OutRecIndex = '" + recIndex2 + "' where TabID = (select TableID from TabName where TabName = '" + Escape(this.selectTemplate) + "') and OutRecName = '" + Escape(SelectN) + "'";
                     db.ExecuteNonQuery(sqlText3);
                     db.ExecuteNonQuery(sqlText4);
 
@@ -884,7 +884,7 @@ namespace MIVOLOR
                         lstOut.Items.Add(dt1.Rows[i]["OutRecName"].ToString());
                     }
                     //把下移项保持选中
-                    lstOut.SelectedItem = lstOut.Items[UpIndex];
+                    lstOut.SelectedItem = lstOut.Items[DownIndex];
                     #endregion
                 }
                 else
