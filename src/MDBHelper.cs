@@ -33,7 +33,6 @@ namespace MIVOLOR
             string relativePath = "Edpslib\\";
             string dataBaseName = "Table.mdb";
             ZWPATHSERVICELib.ZWPath path = new ZWPATHSERVICELib.ZWPath();
-            string lang = path.ZwcadmISOABBLanguage;
             // StyleDir must be set before get_ZWPath, so Table.mdb is found under Edpslib of the
             // chosen standard's folder.
             path.StyleDir = Standard;
