@@ -36,7 +36,7 @@ namespace MIVOLOR
             this.rdoFirstIncreasing = new System.Windows.Forms.RadioButton();
             this.comboFirst = new System.Windows.Forms.ComboBox();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
-            this.btnSecondDelect = new System.Windows.Forms.Button();
+            this.btnSecondDelete = new System.Windows.Forms.Button();
             this.btnSecondAdd = new System.Windows.Forms.Button();
             this.txtSecond = new System.Windows.Forms.TextBox();
             this.label2 = new System.Windows.Forms.Label();
@@ -135,7 +135,7 @@ namespace MIVOLOR
             // groupBox3
             // 
             resources.ApplyResources(this.groupBox3, "groupBox3");
-            this.groupBox3.Controls.Add(this.btnSecondDelect);
+            this.groupBox3.Controls.Add(this.btnSecondDelete);
             this.groupBox3.Controls.Add(this.btnSecondAdd);
             this.groupBox3.Controls.Add(this.txtSecond);
             this.groupBox3.Controls.Add(this.label2);
@@ -145,12 +145,12 @@ namespace MIVOLOR
             this.groupBox3.Name = "groupBox3";
             this.groupBox3.TabStop = false;
             // 
-            // btnSecondDelect
+            // btnSecondDelete
             // 
-            resources.ApplyResources(this.btnSecondDelect, "btnSecondDelect");
-            this.btnSecondDelect.Name = "btnSecondDelect";
-            this.btnSecondDelect.UseVisualStyleBackColor = true;
-            this.btnSecondDelect.Click += new System.EventHandler(this.btnSecondDelect_Click);
+            resources.ApplyResources(this.btnSecondDelete, "btnSecondDelete");
+            this.btnSecondDelete.Name = "btnSecondDelete";
+            this.btnSecondDelete.UseVisualStyleBackColor = true;
+            this.btnSecondDelete.Click += new System.EventHandler(this.btnSecondDelete_Click);
             // 
             // btnSecondAdd
             // 
@@ -313,7 +313,7 @@ namespace MIVOLOR
         private System.Windows.Forms.TextBox txtThird;
         private System.Windows.Forms.Button btnFirstDelete;
         private System.Windows.Forms.Button btnFirstAdd;
-        private System.Windows.Forms.Button btnSecondDelect;
+        private System.Windows.Forms.Button btnSecondDelete;
         private System.Windows.Forms.Button btnSecondAdd;
         private System.Windows.Forms.Button btnThirdDelete;
         private System.Windows.Forms.Button btnThirdAdd;

@@ -68,21 +68,21 @@ namespace MIVOLOR
             MDBHelper helper = new MDBHelper(standard);
             // Turns the displayed text for "none" back into the stored "*无*" token. Every other
             // field name is saved as shown.
-            string keyFrist = GetKeywordsChs(comboFirst.Text);
+            string keyFirst = GetKeywordsChs(comboFirst.Text);
             string keySecond = GetKeywordsChs(comboSecond.Text);
             string keyThird = GetKeywordsChs(comboThird.Text);
 
-            int sizeFrist = 0, sizeSecond = 0, sizeThird = 0;
+            int sizeFirst = 0, sizeSecond = 0, sizeThird = 0;
             // int.Parse throws on empty or non-numeric text. That happens before the update, so
             // nothing is saved.
-            sizeFrist = int.Parse(txtFirst.Text);
+            sizeFirst = int.Parse(txtFirst.Text);
             sizeSecond = int.Parse(txtSecond.Text);
             sizeThird = int.Parse(txtThird.Text);
-            bool isOrderFrist;
+            bool isOrderFirst;
             if (rdoFirstIncreasing.Checked)
-                isOrderFrist = true;
+                isOrderFirst = true;
             else
-                isOrderFrist = false;
+                isOrderFirst = false;
 
             bool isOrderSecond;
             if (rdoSecondIncreasing.Checked)
@@ -98,7 +98,7 @@ namespace MIVOLOR
 
             // Keys are saved in their stored form and each Order is written as an unquoted True or
             // False. Space values are written as quoted text.
-            string execOfMdb = "update TabName set Key1 = '" + EscapeSql(keyFrist) + "',Order1 = " + isOrderFrist.ToString() + ",Space1 = '" + sizeFrist.ToString() + "',Key2 = '" + EscapeSql(keySecond) + "',Order2 = " + isOrderSecond.ToString() + ",Space2 = '" + sizeSecond.ToString() + "',Key3 = '" + EscapeSql(keyThird) + "',Order3 = " + isOrderThird.ToString() + ",Space3 = '" + sizeThird.ToString() + "' where TabName = ?";
+            string execOfMdb = "update TabName set Key1 = '" + EscapeSql(keyFirst) + "',Order1 = " + isOrderFirst.ToString() + ",Space1 = '" + sizeFirst.ToString() + "',Key2 = '" + EscapeSql(keySecond) + "',Order2 = " + isOrderSecond.ToString() + ",Space2 = '" + sizeSecond.ToString() + "',Key3 = '" + EscapeSql(keyThird) + "',Order3 = " + isOrderThird.ToString() + ",Space3 = '" + sizeThird.ToString() + "' where TabName = ?";
             helper.ExecuteNonQuery(execOfMdb, selectTemplate);
             Close();
         }
@@ -198,7 +198,7 @@ namespace MIVOLOR
             txtSecond.Text = (size + 1).ToString();
         }
 
-        private void btnSecondDelect_Click(object sender, EventArgs e)
+        private void btnSecondDelete_Click(object sender, EventArgs e)
         {
             int size = 0;
             size = int.Parse(txtSecond.Text);

@@ -201,7 +201,7 @@ namespace MIVOLOR.Tests
             Assert.Equal("0", Get<TextBox>(form, "txtFirst").Text);
             Click(form, "btnSecondAdd");
             Click(form, "btnSecondAdd");
-            Click(form, "btnSecondDelect");
+            Click(form, "btnSecondDelete");
             Pick(second, "Name");
             Assert.Equal(Properties.Resources.String12, second.Text);
             Assert.False(Get<GroupBox>(form, "groupBox4").Enabled);
