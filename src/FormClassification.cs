@@ -59,19 +59,19 @@ namespace MIVOLOR
             }
             // Reads ClassKey1 to ClassKey3 from the template's TabName row, which is assumed to
             // exist.
-            string sqll = "select * from TabName where TabName = '" + EscapeSql(selectTemplate) + "'";
-            DataTable dtt = mdb.GetDataTable(sqll);
-            comboFirst.Text = GetKeywordsResources(dtt.Rows[0]["ClassKey1"].ToString());
-            comboSecond.Text = GetKeywordsResources(dtt.Rows[0]["ClassKey2"].ToString());
-            comboThird.Text = GetKeywordsResources(dtt.Rows[0]["ClassKey3"].ToString());
+            string sqlKeys = "select * from TabName where TabName = '" + EscapeSql(selectTemplate) + "'";
+            DataTable dtKeys = mdb.GetDataTable(sqlKeys);
+            comboFirst.Text = GetKeywordsResources(dtKeys.Rows[0]["ClassKey1"].ToString());
+            comboSecond.Text = GetKeywordsResources(dtKeys.Rows[0]["ClassKey2"].ToString());
+            comboThird.Text = GetKeywordsResources(dtKeys.Rows[0]["ClassKey3"].ToString());
             // With no first key, the second and third groups are locked; with no second key, the
             // third.
-            if (dtt.Rows[0]["ClassKey1"].ToString() == "*无*")
+            if (dtKeys.Rows[0]["ClassKey1"].ToString() == "*无*")
             {
                 groupBox3.Enabled = false;
                 groupBox4.Enabled = false;
             }
-            if (dtt.Rows[0]["ClassKey2"].ToString() == "*无*")
+            if (dtKeys.Rows[0]["ClassKey2"].ToString() == "*无*")
             {
                 groupBox4.Enabled = false;
             }

@@ -200,8 +200,8 @@ namespace MIVOLOR
             string valueSec = this.txtConditionsSecond.Text;
 
             string filter;//筛选结果
-            int i1 = comboConditionsFirst.SelectedIndex;
-            int i2 =comboConditionsSecond.SelectedIndex;
+            int opIndexFirst = comboConditionsFirst.SelectedIndex;
+            int opIndexSec =comboConditionsSecond.SelectedIndex;
             int condition;//条件
             string upSql = "";
 
@@ -214,7 +214,7 @@ namespace MIVOLOR
                 // when stored.
                 filter = "(" + inRecName + opFirst + valueOne + " AND " + inRecName + opSec + valueSec + ")";
                 condition = 1;
-                upSql = "update InputTable set Operator1 = '" + i1 + "',Value1 = '" + EscapeSql(valueOne) + "',Condition = '" + condition + "',Operator2 = '" + i2 + "',Value2 = '" + EscapeSql(valueSec) + "',FilterResult = '" + EscapeSql(filter) + "' where InRecName = '" + EscapeSql(inRecName) + "' and TabID = (select TableID from TabName where TabName = '" + EscapeSql(selectTemplate) + "')";
+                upSql = "update InputTable set Operator1 = '" + opIndexFirst + "',Value1 = '" + EscapeSql(valueOne) + "',Condition = '" + condition + "',Operator2 = '" + opIndexSec + "',Value2 = '" + EscapeSql(valueSec) + "',FilterResult = '" + EscapeSql(filter) + "' where InRecName = '" + EscapeSql(inRecName) + "' and TabID = (select TableID from TabName where TabName = '" + EscapeSql(selectTemplate) + "')";
                 mdb.ExecuteNonQuery(upSql);
             }
             if (rdoOr.Checked)
@@ -223,7 +223,7 @@ namespace MIVOLOR
                 string opSec = GetConditionChs(comboConditionsSecond.SelectedItem.ToString());
                 filter = "(" + inRecName + opFirst + valueOne + " OR " + inRecName + opSec + valueSec + ")";
                 condition = 2;
-                upSql = "update InputTable set Operator1 = '" + i1 + "',Value1 = '" + EscapeSql(valueOne) + "',Condition = '" + condition + "',Operator2 = '" + i2 + "',Value2 = '" + EscapeSql(valueSec) + "',FilterResult = '" + EscapeSql(filter) + "' where InRecName = '" + EscapeSql(inRecName) + "' and TabID = (select TableID from TabName where TabName = '" + EscapeSql(selectTemplate) + "')";
+                upSql = "update InputTable set Operator1 = '" + opIndexFirst + "',Value1 = '" + EscapeSql(valueOne) + "',Condition = '" + condition + "',Operator2 = '" + opIndexSec + "',Value2 = '" + EscapeSql(valueSec) + "',FilterResult = '" + EscapeSql(filter) + "' where InRecName = '" + EscapeSql(inRecName) + "' and TabID = (select TableID from TabName where TabName = '" + EscapeSql(selectTemplate) + "')";
                 mdb.ExecuteNonQuery(upSql);
             }
             if (rdoNot.Checked)
@@ -233,7 +233,7 @@ namespace MIVOLOR
                 // written from the disabled second controls.
                 filter = "(" + inRecName + opFirst + valueOne + ")";
                 condition = 0;
-                upSql = "update InputTable set Operator1 = '" + i1 + "',Value1 = '" + EscapeSql(valueOne) + "',Condition = '" + condition + "',Operator2 = '" + i2 + "',Value2 = '" + EscapeSql(valueSec) + "',FilterResult = '" + EscapeSql(filter) + "' where InRecName = '" + EscapeSql(inRecName) + "' and TabID = (select TableID from TabName where TabName = '" + EscapeSql(selectTemplate) + "')";
+                upSql = "update InputTable set Operator1 = '" + opIndexFirst + "',Value1 = '" + EscapeSql(valueOne) + "',Condition = '" + condition + "',Operator2 = '" + opIndexSec + "',Value2 = '" + EscapeSql(valueSec) + "',FilterResult = '" + EscapeSql(filter) + "' where InRecName = '" + EscapeSql(inRecName) + "' and TabID = (select TableID from TabName where TabName = '" + EscapeSql(selectTemplate) + "')";
                 mdb.ExecuteNonQuery(upSql);
             }
         }
@@ -297,8 +297,8 @@ namespace MIVOLOR
             MDBHelper mdb = new MDBHelper(this.standard);
             if (lstData.SelectedItem.ToString() != "")
             {
-                string upSql = "select * from InputTable where TabID = (select TableID from TabName where TabName = '" + EscapeSql(selectTemplate) + "') AND InRecName = '" + EscapeSql(GetInRecNameFromLstData()) + "' ";
-                DataTable dt = mdb.GetDataTable(upSql);
+                string sql = "select * from InputTable where TabID = (select TableID from TabName where TabName = '" + EscapeSql(selectTemplate) + "') AND InRecName = '" + EscapeSql(GetInRecNameFromLstData()) + "' ";
+                DataTable dt = mdb.GetDataTable(sql);
                 if (dt.Rows[0]["Condition"].ToString() == "0")
                 {
                     // Setting Checked in code does not raise the radio buttons' Click handlers, so

@@ -21,22 +21,22 @@ namespace MIVOLOR
             {
                 if (createdNew)
                 {
-                    string str = "";
+                    string standard = "";
 
                     try
                     {
                         // Drops the first character of the first argument, so "/ISO" gives "ISO".
                         // A missing argument, or one that is empty, falls back to "GB".
-                        str = args[0].Substring(1, args[0].Length - 1);
+                        standard = args[0].Substring(1, args[0].Length - 1);
                     }
                     catch
                     {
-                        str = "GB";
+                        standard = "GB";
                     }
 
                     Application.EnableVisualStyles();
                     Application.SetCompatibleTextRenderingDefault(false);
-                    Application.Run(new FormMain(str));
+                    Application.Run(new FormMain(standard));
                 }
                 else
                 {
