@@ -23,7 +23,7 @@ namespace MIVOLOR
             this.txtConditionsFirst = new System.Windows.Forms.TextBox();
             this.rdoOr = new System.Windows.Forms.RadioButton();
             this.rdoAnd = new System.Windows.Forms.RadioButton();
-            this.rdoNot = new System.Windows.Forms.RadioButton();
+            this.rdoNone = new System.Windows.Forms.RadioButton();
             this.comboConditionsSecond = new System.Windows.Forms.ComboBox();
             this.comboConditionsFirst = new System.Windows.Forms.ComboBox();
             this.label1 = new System.Windows.Forms.Label();
@@ -61,7 +61,7 @@ namespace MIVOLOR
             this.groupBox2.Controls.Add(this.txtConditionsFirst);
             this.groupBox2.Controls.Add(this.rdoOr);
             this.groupBox2.Controls.Add(this.rdoAnd);
-            this.groupBox2.Controls.Add(this.rdoNot);
+            this.groupBox2.Controls.Add(this.rdoNone);
             this.groupBox2.Controls.Add(this.comboConditionsSecond);
             this.groupBox2.Controls.Add(this.comboConditionsFirst);
             this.groupBox2.Controls.Add(this.label1);
@@ -96,14 +96,14 @@ namespace MIVOLOR
             this.rdoAnd.UseVisualStyleBackColor = true;
             this.rdoAnd.Click += new System.EventHandler(this.rdoAnd_Click);
             // 
-            // rdoNot
+            // rdoNone
             // 
-            resources.ApplyResources(this.rdoNot, "rdoNot");
-            this.rdoNot.Checked = true;
-            this.rdoNot.Name = "rdoNot";
-            this.rdoNot.TabStop = true;
-            this.rdoNot.UseVisualStyleBackColor = true;
-            this.rdoNot.Click += new System.EventHandler(this.rdoNot_Click);
+            resources.ApplyResources(this.rdoNone, "rdoNone");
+            this.rdoNone.Checked = true;
+            this.rdoNone.Name = "rdoNone";
+            this.rdoNone.TabStop = true;
+            this.rdoNone.UseVisualStyleBackColor = true;
+            this.rdoNone.Click += new System.EventHandler(this.rdoNone_Click);
             // 
             // comboConditionsSecond
             // 
@@ -207,7 +207,7 @@ namespace MIVOLOR
         private System.Windows.Forms.TextBox txtConditionsFirst;
         private System.Windows.Forms.RadioButton rdoOr;
         private System.Windows.Forms.RadioButton rdoAnd;
-        private System.Windows.Forms.RadioButton rdoNot;
+        private System.Windows.Forms.RadioButton rdoNone;
         private System.Windows.Forms.ComboBox comboConditionsSecond;
         private System.Windows.Forms.ComboBox comboConditionsFirst;
         private System.Windows.Forms.Label label1;

@@ -226,7 +226,7 @@ namespace MIVOLOR
                 upSql = "update InputTable set Operator1 = '" + opIndexFirst + "',Value1 = '" + EscapeSql(valueOne) + "',Condition = '" + condition + "',Operator2 = '" + opIndexSec + "',Value2 = '" + EscapeSql(valueSec) + "',FilterResult = '" + EscapeSql(filter) + "' where InRecName = '" + EscapeSql(inRecName) + "' and TabID = (select TableID from TabName where TabName = '" + EscapeSql(selectTemplate) + "')";
                 mdb.ExecuteNonQuery(upSql);
             }
-            if (rdoNot.Checked)
+            if (rdoNone.Checked)
             {
                 string opFirst = GetConditionChs(comboConditionsFirst.SelectedItem.ToString());
                 // Only the first comparison enters the filter, but Operator2 and Value2 are still
@@ -267,13 +267,13 @@ namespace MIVOLOR
         }
 
         /// <summary>
-        /// 选中条件-非
+        /// 选中条件-无
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void rdoNot_Click(object sender, EventArgs e)
+        private void rdoNone_Click(object sender, EventArgs e)
         {
-            if (this.rdoNot.Checked)
+            if (this.rdoNone.Checked)
             {
                 this.txtConditionsSecond.Enabled = false;
                 this.comboConditionsSecond.Enabled = false;
@@ -303,7 +303,7 @@ namespace MIVOLOR
                 {
                     // Setting Checked in code does not raise the radio buttons' Click handlers, so
                     // the second pair's enabled state is set here directly.
-                    this.rdoNot.Checked = true;
+                    this.rdoNone.Checked = true;
                     this.txtConditionsSecond.Enabled = false;
                     this.comboConditionsSecond.Enabled = false;
                     this.txtConditionsSecond.Text = "";

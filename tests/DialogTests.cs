@@ -23,7 +23,7 @@ namespace MIVOLOR.Tests
             Assert.Equal(new[] { ">", "10", "<", "20" }, new[] { "comboConditionsFirst", "txtConditionsFirst", "comboConditionsSecond", "txtConditionsSecond" }.Select(c => Get<Control>(form, c).Text));
             Assert.True(Get<RadioButton>(form, "rdoAnd").Checked);
             list.SelectedIndex = 1;
-            Assert.True(Get<RadioButton>(form, "rdoNot").Checked);
+            Assert.True(Get<RadioButton>(form, "rdoNone").Checked);
             Assert.False(Get<ComboBox>(form, "comboConditionsSecond").Enabled);
         }
 
